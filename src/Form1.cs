@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace paneldeconfiguracion
@@ -335,10 +341,10 @@ namespace paneldeconfiguracion
         /// </summary>
         private System.Windows.Forms.TextBox[] array_textBoxListaBlancaTel;
         /// <summary>
-        /// The permission check boxes come in four kinds (localizar, activar zonas, activar relés,
-        /// consultar zonas, consultar relés, minus none: see the fields) for six callers, Tel1 to
-        /// Tel5 plus Otros. That makes 24 boxes in one flat array, so the index order has to be the
-        /// same wherever it is read or written.
+        /// The permission check boxes come in five kinds (localizar, activar zonas, activar relés,
+        /// consultar zonas, consultar relés) for six callers, Tel1 to Tel5 plus Otros. That makes
+        /// 30 boxes in one flat array, kind by kind, so the index order has to be the same
+        /// wherever it is read or written.
         /// </summary>
         private System.Windows.Forms.CheckBox[] array_checkBoxPermisos;
         /// <summary>
@@ -415,8 +421,8 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.TextBox textBoxListaBlancaTel5;
         private System.Windows.Forms.Label label130;
         /// <summary>
-        /// The permission check boxes below are named by kind and caller. With four kinds for Tel1
-        /// to Tel5 and Otros, the total is 4 × 6 = 24.
+        /// The permission check boxes below are named by kind and caller. With five kinds for Tel1
+        /// to Tel5 and Otros, the total is 5 × 6 = 30.
         /// </summary>
         private System.Windows.Forms.CheckBox checkBoxPermisoLocalizarOtros;
         private System.Windows.Forms.CheckBox checkBoxPermisoLocalizarTel5;
@@ -456,7 +462,7 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.CheckBox checkBoxClave;
         /// <summary>
         /// This check box is separate from the permission check boxes for Otros and is not one of
-        /// the 24 in the permission array.
+        /// the 30 in the permission array.
         /// </summary>
         private System.Windows.Forms.CheckBox checkBoxAtenderOtros;
         /// <summary>
@@ -637,6 +643,425 @@ namespace paneldeconfiguracion
             // window handle and the child controls, so nothing in this form may be used after it
             // returns.
             base.Dispose(disposing);
+            }
+
+        /// <summary>
+        /// The configuration text, the .crg files and the serial link to the CRG all use the ANSI
+        /// code page, Windows-1252.
+        /// </summary>
+        private static readonly Encoding codificacionANSI = Encoding.GetEncoding(1252);
+
+        /// <summary>
+        /// Builds the grids that let the code address the controls by zone, slot, relay and caller.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+            {
+            array_textBoxNumeros = new TextBox[,] {
+                { textBoxNumero1Zona1, textBoxNumero2Zona1, textBoxNumero3Zona1, textBoxNumero4Zona1, textBoxNumero5Zona1 },
+                { textBoxNumero1Zona2, textBoxNumero2Zona2, textBoxNumero3Zona2, textBoxNumero4Zona2, textBoxNumero5Zona2 },
+                { textBoxNumero1Zona3, textBoxNumero2Zona3, textBoxNumero3Zona3, textBoxNumero4Zona3, textBoxNumero5Zona3 },
+                { textBoxNumero1Zona4, textBoxNumero2Zona4, textBoxNumero3Zona4, textBoxNumero4Zona4, textBoxNumero5Zona4 } };
+            array_comboBoxNumeros = new ComboBox[,] {
+                { comboBoxNumero1Zona1, comboBoxNumero2Zona1, comboBoxNumero3Zona1, comboBoxNumero4Zona1, comboBoxNumero5Zona1 },
+                { comboBoxNumero1Zona2, comboBoxNumero2Zona2, comboBoxNumero3Zona2, comboBoxNumero4Zona2, comboBoxNumero5Zona2 },
+                { comboBoxNumero1Zona3, comboBoxNumero2Zona3, comboBoxNumero3Zona3, comboBoxNumero4Zona3, comboBoxNumero5Zona3 },
+                { comboBoxNumero1Zona4, comboBoxNumero2Zona4, comboBoxNumero3Zona4, comboBoxNumero4Zona4, comboBoxNumero5Zona4 } };
+            array_comboBoxReles = new ComboBox[,] {
+                { comboBoxRele1Zona1, comboBoxRele2Zona1, comboBoxRele3Zona1, comboBoxRele4Zona1 },
+                { comboBoxRele1Zona2, comboBoxRele2Zona2, comboBoxRele3Zona2, comboBoxRele4Zona2 },
+                { comboBoxRele1Zona3, comboBoxRele2Zona3, comboBoxRele3Zona3, comboBoxRele4Zona3 },
+                { comboBoxRele1Zona4, comboBoxRele2Zona4, comboBoxRele3Zona4, comboBoxRele4Zona4 } };
+            array_textBoxReles = new TextBox[,] {
+                { textBoxRele1Zona1, textBoxRele2Zona1, textBoxRele3Zona1, textBoxRele4Zona1 },
+                { textBoxRele1Zona2, textBoxRele2Zona2, textBoxRele3Zona2, textBoxRele4Zona2 },
+                { textBoxRele1Zona3, textBoxRele2Zona3, textBoxRele3Zona3, textBoxRele4Zona3 },
+                { textBoxRele1Zona4, textBoxRele2Zona4, textBoxRele3Zona4, textBoxRele4Zona4 } };
+            array_comboBoxDisparoZonas = new ComboBox[] { comboBoxDisparoZona1, comboBoxDisparoZona2, comboBoxDisparoZona3, comboBoxDisparoZona4 };
+            array_textBoxPulsoZonas = new TextBox[] { textBoxPulsoZona1, textBoxPulsoZona2, textBoxPulsoZona3, textBoxPulsoZona4 };
+            array_textBoxRetardoZonas = new TextBox[] { textBoxRetardoZona1, textBoxRetardoZona2, textBoxRetardoZona3, textBoxRetardoZona4 };
+            array_textBoxSMS = new TextBox[,] {
+                { textBoxSMSPositivoZona1, textBoxSMSNegativoZona1 },
+                { textBoxSMSPositivoZona2, textBoxSMSNegativoZona2 },
+                { textBoxSMSPositivoZona3, textBoxSMSNegativoZona3 },
+                { textBoxSMSPositivoZona4, textBoxSMSNegativoZona4 } };
+            array_textBoxListaBlancaTel = new TextBox[] { textBoxListaBlancaTel1, textBoxListaBlancaTel2, textBoxListaBlancaTel3, textBoxListaBlancaTel4, textBoxListaBlancaTel5 };
+            array_checkBoxPermisos = new CheckBox[] {
+                checkBoxPermisoLocalizarTel1, checkBoxPermisoLocalizarTel2, checkBoxPermisoLocalizarTel3, checkBoxPermisoLocalizarTel4, checkBoxPermisoLocalizarTel5, checkBoxPermisoLocalizarOtros,
+                checkBoxPermisoActivarZonasTel1, checkBoxPermisoActivarZonasTel2, checkBoxPermisoActivarZonasTel3, checkBoxPermisoActivarZonasTel4, checkBoxPermisoActivarZonasTel5, checkBoxPermisoActivarZonasOtros,
+                checkBoxPermisoActivarRelesTel1, checkBoxPermisoActivarRelesTel2, checkBoxPermisoActivarRelesTel3, checkBoxPermisoActivarRelesTel4, checkBoxPermisoActivarRelesTel5, checkBoxPermisoActivarRelesOtros,
+                checkBoxPermisoConsultarZonasTel1, checkBoxPermisoConsultarZonasTel2, checkBoxPermisoConsultarZonasTel3, checkBoxPermisoConsultarZonasTel4, checkBoxPermisoConsultarZonasTel5, checkBoxPermisoConsultarZonasOtros,
+                checkBoxPermisoConsultarRelesTel1, checkBoxPermisoConsultarRelesTel2, checkBoxPermisoConsultarRelesTel3, checkBoxPermisoConsultarRelesTel4, checkBoxPermisoConsultarRelesTel5, checkBoxPermisoConsultarRelesOtros };
+            array_textBoxNumerosBateriaBaja = new TextBox[] { textBoxNumerosBateriaBaja1, textBoxNumerosBateriaBaja2 };
+            array_comboBoxRelesEncendidoAlarma = new ComboBox[] { comboBoxRele1EncendidoAlarma, comboBoxRele2EncendidoAlarma, comboBoxRele3EncendidoAlarma, comboBoxRele4EncendidoAlarma };
+            array_textBoxRelesEncendidoAlarma = new TextBox[] { textBoxRele1EncendidoAlarma, textBoxRele2EncendidoAlarma, textBoxRele3EncendidoAlarma, textBoxRele4EncendidoAlarma };
+            array_comboBoxRelesApagadoAlarma = new ComboBox[] { comboBoxRele1ApagadoAlarma, comboBoxRele2ApagadoAlarma, comboBoxRele3ApagadoAlarma, comboBoxRele4ApagadoAlarma };
+            array_textBoxRelesApagadoAlarma = new TextBox[] { textBoxRele1ApagadoAlarma, textBoxRele2ApagadoAlarma, textBoxRele3ApagadoAlarma, textBoxRele4ApagadoAlarma };
+            array_checkBoxRelesAvisoBeep = new CheckBox[] { checkBoxRele1AvisoBeep, checkBoxRele2AvisoBeep, checkBoxRele3AvisoBeep, checkBoxRele4AvisoBeep };
+            array_checkBoxVecinalZonas = new CheckBox[] { checkBoxVecinalZona1, checkBoxVecinalZona2, checkBoxVecinalZona3, checkBoxVecinalZona4 };
+            array_checkBoxPanico = new CheckBox[,] {
+                { checkBoxPanico1Zona1, checkBoxPanico1Zona2, checkBoxPanico1Zona3, checkBoxPanico1Zona4 },
+                { checkBoxPanico2Zona1, checkBoxPanico2Zona2, checkBoxPanico2Zona3, checkBoxPanico2Zona4 },
+                { checkBoxPanico3Zona1, checkBoxPanico3Zona2, checkBoxPanico3Zona3, checkBoxPanico3Zona4 },
+                { checkBoxPanico4Zona1, checkBoxPanico4Zona2, checkBoxPanico4Zona3, checkBoxPanico4Zona4 } };
+            ActualizarDependientes();
+            }
+
+        /// <summary>
+        /// Every control of the configuration, in the one order in which it is written and read.
+        /// </summary>
+        private IEnumerable<Control> ControlesConfiguracion()
+            {
+            Array[] grupos = {
+                array_comboBoxDisparoZonas, array_textBoxPulsoZonas, array_textBoxRetardoZonas, array_textBoxSMS,
+                array_comboBoxNumeros, array_textBoxNumeros, array_comboBoxReles, array_textBoxReles,
+                array_textBoxListaBlancaTel, array_checkBoxPermisos, new Control[] { checkBoxAtenderOtros, checkBoxClave, textBoxClave },
+                new Control[] { checkBoxDesactivarDesdeRF, textBoxDurRF1, textBoxDurRF2, textBoxDurRF3, textBoxDurRF4, checkBoxSMSBateriaBaja },
+                array_textBoxNumerosBateriaBaja,
+                new Control[] { checkBoxDesarmeParcialZona1, checkBoxDesarmeParcialZona2, checkBoxDesarmeParcialZona3, checkBoxDesarmeParcialZona4,
+                    textBoxDurPulsador1, textBoxDurPulsador2, textBoxDurPulsador3, textBoxDurPulsador4,
+                    textBoxDurPulso1, textBoxDurPulso2, textBoxDurPulso3, textBoxDurPulso4,
+                    textBoxTiempoSalidaAlimentacion, textBoxTiempoSalidaPulsador, textBoxTiempoSalidaAs99, textBoxTiempoSalidaRF,
+                    textBoxAPN, textBoxUsuarioGPRS, textBoxClaveGPRS },
+                array_comboBoxRelesEncendidoAlarma, array_textBoxRelesEncendidoAlarma, array_comboBoxRelesApagadoAlarma, array_textBoxRelesApagadoAlarma,
+                array_checkBoxRelesAvisoBeep, array_checkBoxVecinalZonas, array_checkBoxPanico,
+                new Control[] { textBoxNumeroSaldo, textBoxSMSSaldo } };
+            return grupos.SelectMany(grupo => grupo.Cast<Control>());
+            }
+
+        /// <summary>
+        /// The configuration text: one value a line, a text box its text, a combo box its
+        /// SelectedIndex and a check box 1 or 0.
+        /// </summary>
+        private string ObtenerConfiguracion()
+            {
+            StringBuilder texto = new StringBuilder();
+            foreach (Control control in ControlesConfiguracion())
+                {
+                if (control is ComboBox combo)
+                    texto.Append(combo.SelectedIndex);
+                else if (control is CheckBox casilla)
+                    texto.Append(casilla.Checked ? "1" : "0");
+                else
+                    texto.Append(control.Text);
+                texto.Append("\r\n");
+                }
+            return texto.ToString();
+            }
+
+        /// <summary>
+        /// Sets the form from a configuration text. A text that is not a configuration leaves the
+        /// form as it was, says so and gives false.
+        /// </summary>
+        private bool EstablecerConfiguracion(string texto)
+            {
+            Control[] controles = ControlesConfiguracion().ToArray();
+            List<string> valores = texto.Replace("\r\n", "\n").Split('\n').ToList();
+            if (valores[valores.Count - 1] == "")
+                valores.RemoveAt(valores.Count - 1);
+            string error = valores.Count == controles.Length ? null
+                : "tiene " + valores.Count + " líneas y se esperaban " + controles.Length + ".";
+            for (int i = 0; error == null && i < controles.Length; i++)
+                {
+                int indice;
+                bool valido;
+                if (controles[i] is ComboBox combo)
+                    valido = int.TryParse(valores[i], out indice) && indice >= -1 && indice < combo.Items.Count;
+                else if (controles[i] is CheckBox)
+                    valido = valores[i] == "0" || valores[i] == "1";
+                else
+                    valido = valores[i].Length <= ((TextBox)controles[i]).MaxLength;
+                if (!valido)
+                    error = "el valor \"" + valores[i] + "\" de la línea " + (i + 1) + " no es válido para " + controles[i].Name + ".";
+                }
+            if (error != null)
+                {
+                MessageBox.Show("No es una configuración del CRG: " + error, "Configuración", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+                }
+            for (int i = 0; i < controles.Length; i++)
+                {
+                if (controles[i] is ComboBox combo)
+                    combo.SelectedIndex = int.Parse(valores[i]);
+                else if (controles[i] is CheckBox casilla)
+                    casilla.Checked = valores[i] == "1";
+                else
+                    controles[i].Text = valores[i];
+                }
+            ActualizarDependientes();
+            return true;
+            }
+
+        /// <summary>
+        /// Brings every control that follows a combo box or a check box in line with its value.
+        /// </summary>
+        private void ActualizarDependientes()
+            {
+            comboBoxRele_SelectedIndexChanged(this, EventArgs.Empty);
+            comboBoxReleEncendidoAlarma_SelectedIndexChanged(this, EventArgs.Empty);
+            comboBoxReleApagadoAlarma_SelectedIndexChanged(this, EventArgs.Empty);
+            comboBoxDisparoZona_SelectedIndexChanged(this, EventArgs.Empty);
+            checkBoxAtenderOtros_CheckedChanged(this, EventArgs.Empty);
+            }
+
+        /// <summary>
+        /// Only digits and editing keys, such as backspace, go into a seconds box or the key box.
+        /// </summary>
+        private void eliminaLetras(object sender, KeyPressEventArgs e)
+            {
+            e.Handled = !char.IsControl(e.KeyChar) && (e.KeyChar < '0' || e.KeyChar > '9');
+            }
+
+        /// <summary>
+        /// A "(0 - 64800) seg" box keeps only digits, within its range.
+        /// </summary>
+        private void eliminaLetrasCero(object sender, EventArgs e)
+            {
+            LimitarSegundos((TextBox)sender, 0);
+            }
+
+        /// <summary>
+        /// A "(1 - 64800) seg" box keeps only digits, within its range.
+        /// </summary>
+        private void eliminaLetrasUno(object sender, EventArgs e)
+            {
+            LimitarSegundos((TextBox)sender, 1);
+            }
+
+        private static void LimitarSegundos(TextBox caja, int minimo)
+            {
+            string digitos = new string(caja.Text.Where(c => c >= '0' && c <= '9').ToArray());
+            int segundos = digitos.Length == 0 ? minimo : digitos.Length > 5 ? 64800 : Math.Min(Math.Max(int.Parse(digitos), minimo), 64800);
+            CambiarTexto(caja, segundos.ToString());
+            }
+
+        /// <summary>
+        /// Sets a box's text, where it differs, with the caret at its end.
+        /// </summary>
+        private static void CambiarTexto(TextBox caja, string texto)
+            {
+            if (caja.Text != texto)
+                {
+                caja.Text = texto;
+                caja.SelectionStart = texto.Length;
+                }
+            }
+
+        private static bool EsANSI(char caracter)
+            {
+            return codificacionANSI.GetString(codificacionANSI.GetBytes(new[] { caracter }))[0] == caracter;
+            }
+
+        /// <summary>
+        /// A character outside the ANSI code page is refused when typed.
+        /// </summary>
+        private void eliminanoANSI(object sender, KeyPressEventArgs e)
+            {
+            e.Handled = !EsANSI(e.KeyChar);
+            }
+
+        /// <summary>
+        /// A character outside the ANSI code page is removed when pasted.
+        /// </summary>
+        private void eliminanoANSITextChanged(object sender, EventArgs e)
+            {
+            TextBox caja = (TextBox)sender;
+            CambiarTexto(caja, new string(caja.Text.Where(EsANSI).ToArray()));
+            }
+
+        /// <summary>
+        /// Each seconds box is enabled only while its relay "se enciende".
+        /// </summary>
+        private static void HabilitarSegundosReles(Array combos, Array cajas)
+            {
+            if (combos == null)
+                return;
+            TextBox[] segundos = cajas.Cast<TextBox>().ToArray();
+            int i = 0;
+            foreach (ComboBox combo in combos)
+                segundos[i++].Enabled = combo.SelectedIndex == 0;
+            }
+
+        private void comboBoxRele_SelectedIndexChanged(object sender, EventArgs e)
+            {
+            HabilitarSegundosReles(array_comboBoxReles, array_textBoxReles);
+            }
+
+        private void comboBoxReleEncendidoAlarma_SelectedIndexChanged(object sender, EventArgs e)
+            {
+            HabilitarSegundosReles(array_comboBoxRelesEncendidoAlarma, array_textBoxRelesEncendidoAlarma);
+            }
+
+        private void comboBoxReleApagadoAlarma_SelectedIndexChanged(object sender, EventArgs e)
+            {
+            HabilitarSegundosReles(array_comboBoxRelesApagadoAlarma, array_textBoxRelesApagadoAlarma);
+            }
+
+        /// <summary>
+        /// A zone's SMS texts follow its trigger: Positivo the positive text only, Negativo the
+        /// negative text only, Cambio de estado both.
+        /// </summary>
+        private void comboBoxDisparoZona_SelectedIndexChanged(object sender, EventArgs e)
+            {
+            if (array_comboBoxDisparoZonas == null)
+                return;
+            for (int zona = 0; zona < array_comboBoxDisparoZonas.Length; zona++)
+                {
+                int disparo = array_comboBoxDisparoZonas[zona].SelectedIndex;
+                array_textBoxSMS[zona, 0].Enabled = disparo != 1;
+                array_textBoxSMS[zona, 1].Enabled = disparo != 0;
+                }
+            }
+
+        private void checkBoxClave_CheckedChanged(object sender, EventArgs e)
+            {
+            textBoxClave.Enabled = checkBoxClave.Enabled && checkBoxClave.Checked;
+            }
+
+        /// <summary>
+        /// The OTROS permissions and the key option count only while the numbers that are not
+        /// listed are answered.
+        /// </summary>
+        private void checkBoxAtenderOtros_CheckedChanged(object sender, EventArgs e)
+            {
+            foreach (CheckBox casilla in new[] { checkBoxPermisoLocalizarOtros, checkBoxPermisoActivarZonasOtros, checkBoxPermisoActivarRelesOtros,
+                checkBoxPermisoConsultarZonasOtros, checkBoxPermisoConsultarRelesOtros, checkBoxClave })
+                casilla.Enabled = checkBoxAtenderOtros.Checked;
+            checkBoxClave_CheckedChanged(sender, e);
+            }
+
+        private void textBoxClave_Enter(object sender, EventArgs e)
+            {
+            textBoxClave.SelectAll();
+            }
+
+        private void textBoxClave_TextChanged(object sender, EventArgs e)
+            {
+            CambiarTexto(textBoxClave, new string(textBoxClave.Text.Where(c => c >= '0' && c <= '9').ToArray()));
+            }
+
+        /// <summary>
+        /// The key has four digits: the box keeps the focus until it has them.
+        /// </summary>
+        private void textBoxClave_Validating(object sender, CancelEventArgs e)
+            {
+            if (textBoxClave.Text.Length != 4)
+                {
+                MessageBox.Show("La clave debe tener 4 dígitos.", "Clave", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                e.Cancel = true;
+                }
+            }
+
+        /// <summary>
+        /// The list holds the machine's serial ports as they are when it opens.
+        /// </summary>
+        private void comboBoxCOM_DropDown(object sender, EventArgs e)
+            {
+            object elegido = comboBoxCOM.SelectedItem;
+            comboBoxCOM.Items.Clear();
+            comboBoxCOM.Items.AddRange(SerialPort.GetPortNames());
+            comboBoxCOM.SelectedItem = elegido;
+            }
+
+        /// <summary>
+        /// Sends a request to the CRG on the chosen port and gives its answer up to the line
+        /// <paramref name="final"/>, or null, with a message, when the port is not chosen, can't
+        /// be opened or the CRG doesn't answer in time. The port is closed in every case.
+        /// </summary>
+        private string ConsultarCRG(string pedido, string final)
+            {
+            if (comboBoxCOM.SelectedItem == null)
+                {
+                MessageBox.Show("Elija el puerto del CRG.", "Puerto", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+                }
+            try
+                {
+                serialPort.PortName = comboBoxCOM.SelectedItem.ToString();
+                serialPort.Encoding = codificacionANSI;
+                serialPort.Open();
+                serialPort.Write(pedido);
+                List<byte> recibido = new List<byte>();
+                byte[] buffer = new byte[4096];
+                DateTime limite = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < limite)
+                    {
+                    try
+                        {
+                        recibido.AddRange(buffer.Take(serialPort.Read(buffer, 0, buffer.Length)));
+                        }
+                    catch (TimeoutException)
+                        {
+                        }
+                    string respuesta = "\n" + codificacionANSI.GetString(recibido.ToArray()).Replace("\r\n", "\n");
+                    if (respuesta.EndsWith("\n" + final + "\n"))
+                        return respuesta.Substring(1, respuesta.Length - final.Length - 2);
+                    }
+                MessageBox.Show("El CRG no responde en " + serialPort.PortName + ".", "Puerto", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is InvalidOperationException || ex is ArgumentException)
+                {
+                MessageBox.Show("No se puede abrir el puerto " + serialPort.PortName + ": " + ex.Message, "Puerto", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            finally
+                {
+                serialPort.Close();
+                }
+            return null;
+            }
+
+        /// <summary>
+        /// Reads the CRG's version and configuration into the form.
+        /// </summary>
+        private void buttonLeer_Click(object sender, EventArgs e)
+            {
+            string respuesta = ConsultarCRG("LEER\r\n", "FIN");
+            if (respuesta == null)
+                return;
+            int finVersion = respuesta.IndexOf('\n');
+            if (finVersion < 0)
+                finVersion = respuesta.Length;
+            textBoxVersionModulo.Text = respuesta.Substring(0, finVersion);
+            EstablecerConfiguracion(respuesta.Substring(Math.Min(finVersion + 1, respuesta.Length)));
+            }
+
+        /// <summary>
+        /// Writes the form's configuration into the CRG.
+        /// </summary>
+        private void buttonGrabar_Click(object sender, EventArgs e)
+            {
+            if (ConsultarCRG("GRABAR\r\n" + ObtenerConfiguracion() + "FIN\r\n", "OK") != null)
+                MessageBox.Show("La configuración se grabó en el CRG.", "Grabar", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+
+        private void exportarConfiguraciónToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+            if (saveFileDialogExportar.ShowDialog() == DialogResult.OK)
+                File.WriteAllText(saveFileDialogExportar.FileName, ObtenerConfiguracion(), codificacionANSI);
+            }
+
+        private void importarConfiguraciónToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+            if (openFileDialogImportar.ShowDialog() == DialogResult.OK)
+                EstablecerConfiguracion(File.ReadAllText(openFileDialogImportar.FileName, codificacionANSI));
+            }
+
+        private void Form1_DragEnter(object sender, DragEventArgs e)
+            {
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+            }
+
+        /// <summary>
+        /// A file dropped on the window is imported as from the menu.
+        /// </summary>
+        private void Form1_DragDrop(object sender, DragEventArgs e)
+            {
+            string[] archivos = (string[])e.Data.GetData(DataFormats.FileDrop);
+            EstablecerConfiguracion(File.ReadAllText(archivos[0], codificacionANSI));
+            }
+
+        private void acercaDeToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+            MessageBox.Show("Panel de configuración del CRG\r\nVersión " + textBoxVersionPanel.Text, "Acerca de", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
     }
