@@ -873,8 +873,6 @@ namespace paneldeconfiguracion
         /// </summary>
         private static void HabilitarSegundosReles(Array combos, Array cajas)
             {
-            if (combos == null)
-                return;
             TextBox[] segundos = cajas.Cast<TextBox>().ToArray();
             int i = 0;
             foreach (ComboBox combo in combos)
@@ -902,8 +900,6 @@ namespace paneldeconfiguracion
         /// </summary>
         private void comboBoxDisparoZona_SelectedIndexChanged(object sender, EventArgs e)
             {
-            if (array_comboBoxDisparoZonas == null)
-                return;
             for (int zona = 0; zona < array_comboBoxDisparoZonas.Length; zona++)
                 {
                 int disparo = array_comboBoxDisparoZonas[zona].SelectedIndex;
