@@ -750,9 +750,9 @@ namespace paneldeconfiguracion
 
         /// <summary>
         /// Sets the form from a configuration text. A text that is not a configuration leaves the
-        /// form as it was, says so and gives false.
+        /// form as it was and says so.
         /// </summary>
-        private bool EstablecerConfiguracion(string texto)
+        private void EstablecerConfiguracion(string texto)
             {
             Control[] controles = ControlesConfiguracion().ToArray();
             List<string> valores = texto.Replace("\r\n", "\n").Split('\n').ToList();
@@ -776,7 +776,7 @@ namespace paneldeconfiguracion
             if (error != null)
                 {
                 MessageBox.Show("No es una configuración del CRG: " + error, "Configuración", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
+                return;
                 }
             for (int i = 0; i < controles.Length; i++)
                 {
@@ -788,7 +788,6 @@ namespace paneldeconfiguracion
                     controles[i].Text = valores[i];
                 }
             ActualizarDependientes();
-            return true;
             }
 
         /// <summary>
@@ -829,9 +828,14 @@ namespace paneldeconfiguracion
 
         private static void LimitarSegundos(TextBox caja, int minimo)
             {
-            string digitos = new string(caja.Text.Where(c => c >= '0' && c <= '9').ToArray());
+            string digitos = SoloDigitos(caja.Text);
             int segundos = digitos.Length == 0 ? minimo : digitos.Length > 5 ? 64800 : Math.Min(Math.Max(int.Parse(digitos), minimo), 64800);
             CambiarTexto(caja, segundos.ToString());
+            }
+
+        private static string SoloDigitos(string texto)
+            {
+            return new string(texto.Where(c => c >= '0' && c <= '9').ToArray());
             }
 
         /// <summary>
@@ -932,7 +936,7 @@ namespace paneldeconfiguracion
 
         private void textBoxClave_TextChanged(object sender, EventArgs e)
             {
-            CambiarTexto(textBoxClave, new string(textBoxClave.Text.Where(c => c >= '0' && c <= '9').ToArray()));
+            CambiarTexto(textBoxClave, SoloDigitos(textBoxClave.Text));
             }
 
         /// <summary>
