@@ -729,8 +729,8 @@ namespace paneldeconfiguracion
             }
 
         /// <summary>
-        /// The configuration text: one value a line, a text box its text, a combo box its
-        /// SelectedIndex and a check box 1 or 0.
+        /// The configuration text: one value a line, a text box its text (a line break in it
+        /// written as a vertical tab), a combo box its SelectedIndex and a check box 1 or 0.
         /// </summary>
         private string ObtenerConfiguracion()
             {
@@ -742,7 +742,7 @@ namespace paneldeconfiguracion
                 else if (control is CheckBox casilla)
                     texto.Append(casilla.Checked ? "1" : "0");
                 else
-                    texto.Append(control.Text);
+                    texto.Append(control.Text.Replace("\r\n", "\n").Replace('\n', '\v'));
                 texto.Append("\r\n");
                 }
             return texto.ToString();
@@ -755,7 +755,7 @@ namespace paneldeconfiguracion
         private void EstablecerConfiguracion(string texto)
             {
             Control[] controles = ControlesConfiguracion().ToArray();
-            List<string> valores = texto.Replace("\r\n", "\n").Split('\n').ToList();
+            List<string> valores = texto.Replace("\r\n", "\n").Split('\n').Select(valor => valor.Replace("\v", Environment.NewLine)).ToList();
             if (valores[valores.Count - 1] == "")
                 valores.RemoveAt(valores.Count - 1);
             string error = valores.Count == controles.Length ? null

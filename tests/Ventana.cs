@@ -124,6 +124,7 @@ static class Ventana
                 control.Text = (1000 + i).ToString();
         }
         Control<TextBox>(ventana, "textBoxSMSNegativoZona2").Text = "Puerta señal";
+        Control<TextBox>(ventana, "textBoxSMSPositivoZona3").Text = "Alarma" + Environment.NewLine + "ventana";
     }
 
     /// <summary>
