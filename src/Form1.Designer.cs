@@ -1094,11 +1094,11 @@ namespace paneldeconfiguracion
             // label12
             // 
             this.label12.AutoSize = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeComponentZonas2y3();
+            InitializeComponentZona4();
+            InitializeComponentListaBlancaYControlRF();
+            InitializeComponentVarios();
+            InitializeComponentVarios3();
         }
 
         #endregion

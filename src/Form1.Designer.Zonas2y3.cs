@@ -16,10 +16,10 @@ namespace paneldeconfiguracion {
     public partial class Form1 : Form {
 
         /// <summary>
-        /// Lays out the zone 2 and 3 tabs; every control must already be constructed before this
-        /// runs.
+        /// Lays out the end of the ZONA 1 tab and the ZONA 2 and ZONA 3 tabs; every control must
+        /// already be constructed before this runs.
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeComponentZonas2y3() {
 
             //label12
             // 

@@ -13,9 +13,10 @@ namespace paneldeconfiguracion
 		#region Methods (8)
 
 		/// <summary>
-		/// Resumes layout for every container, so all controls must already exist.
+		/// Lays out the rest of the VARIOS 3 tab, the buttons, the port and the form, then resumes
+		/// layout for every container, so all controls must already exist.
 		/// </summary>
-		private void InitializeComponentPart6()
+		private void InitializeComponentVarios3()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			// 

@@ -9,9 +9,10 @@ namespace paneldeconfiguracion
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Lays out zone 3–4 and whitelist controls; phone fields cap at 16 characters.
+        /// Lays out the end of the ZONA 3 tab, the ZONA 4 tab and the start of the LISTA BLANCA tab;
+        /// phone fields cap at 16 characters.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentZona4()
         {
             //
             // textBoxNumero5Zona3

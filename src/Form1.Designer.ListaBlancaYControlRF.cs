@@ -4,9 +4,10 @@ namespace paneldeconfiguracion
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Sets defaults: "OTROS" permissions checked, RF relay times 0, delays 1.
+        /// Lays out the rest of the LISTA BLANCA tab, the CONTROL RF tab and the start of the VARIOS
+        /// tab: "OTROS" permissions checked, RF relay times 0, delays 1.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentListaBlancaYControlRF()
         {
             this.label93.Margin = new System.Windows.Forms.Padding(8, 6, 3, 0);
             this.label93.Name = "label93";

@@ -7,9 +7,10 @@ namespace paneldeconfiguracion
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Pulse times default to 1 and relay times to 0, matching their labelled ranges.
+        /// Lays out the rest of the VARIOS tab, the VARIOS 2 tab and the start of the VARIOS 3 tab:
+        /// pulse times default to 1 and relay times to 0, matching their labelled ranges.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentVarios()
         {
             this.textBoxDurPulso2.Text = "1";
             this.textBoxDurPulso2.TextChanged += new System.EventHandler(this.eliminaLetrasUno);
