@@ -1,4 +1,3 @@
-using System;
 namespace paneldeconfiguracion
 {
     public partial class Form1 : System.Windows.Forms.Form

@@ -1,17 +1,6 @@
-#region Using directives
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
-using System.Media;
-using System.Windows.Forms;
-#endregion
-
 namespace paneldeconfiguracion
 {
 	public partial class Form1 : System.Windows.Forms.Form{
-		#region Methods (8)
-
 		/// <summary>
 		/// Lays out the rest of the VARIOS 3 tab, the buttons, the port and the form, then resumes
 		/// layout for every container, so all controls must already exist.
@@ -419,6 +408,5 @@ namespace paneldeconfiguracion
 			this.PerformLayout();
 
 		}
-		#endregion
 	}
 }

@@ -1,9 +1,5 @@
 namespace paneldeconfiguracion
 {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Drawing;
     using System.Windows.Forms;
 
     public partial class Form1 : Form

@@ -1,17 +1,5 @@
-using System;
-using System.Diagnostics.Contracts;
-using System.Collections.Generic;
-using Microsoft.SqlServer.Server;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
-using System.Data.OleDb;
-using System.IO.Ports;
-using Microsoft.Win32;
 
-using paneldeconfiguracion.Properties;
 namespace paneldeconfiguracion {
     public partial class Form1 : Form {
 
