@@ -12,7 +12,7 @@ namespace paneldeconfiguracion
     public partial class Form1 : Form
         {
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem aToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem archivoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exportarConfiguraciónToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem importarConfiguraciónToolStripMenuItem;
         private System.Windows.Forms.TabControl tabControl1;
@@ -83,8 +83,8 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.TabPage tabPage7;
         private System.Windows.Forms.Label label84;
         /// <summary>
-        /// The first pulse duration box is declared here, apart from the boxes for pulses 2 to 4 in
-        /// groupBox18.
+        /// The first pulse duration box is declared here, apart from the boxes for pulses 2 to 4;
+        /// all four sit in groupBox18.
         /// </summary>
         private System.Windows.Forms.TextBox textBoxDurPulso1;
         private System.Windows.Forms.Label label85;
@@ -300,7 +300,7 @@ namespace paneldeconfiguracion
         /// <summary>
         /// This two-dimensional grid exists so loops can address the number boxes by zone and slot
         /// instead of by field name. The declared set is four zones with five numbers each, 4 × 5 =
-        /// 20 text boxes. Like every array here, it is null until assigned.
+        /// 20 text boxes. Like every array here, it is built in Form1_Load.
         /// </summary>
         private System.Windows.Forms.TextBox[,] array_textBoxNumeros;
         /// <summary>
@@ -455,8 +455,8 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.CheckBox checkBoxPermisoConsultarRelesTel5;
         private System.Windows.Forms.CheckBox checkBoxPermisoConsultarRelesOtros;
         /// <summary>
-        /// Access key box. It is declared next to checkBoxClave, the check box that appears to
-        /// switch the key on.
+        /// Access key box. It is declared next to checkBoxClave, the check box that switches
+        /// the key on.
         /// </summary>
         private System.Windows.Forms.TextBox textBoxClave;
         private System.Windows.Forms.CheckBox checkBoxClave;
@@ -467,7 +467,7 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.CheckBox checkBoxAtenderOtros;
         /// <summary>
         /// The second number box of zone 3 is declared here, not with the other zone 3 number boxes
-        /// above. A search by group will therefore miss it.
+        /// above.
         /// </summary>
         private System.Windows.Forms.TextBox textBoxNumero2Zona3;
         private System.Windows.Forms.TabPage tabPage6;
@@ -608,9 +608,8 @@ namespace paneldeconfiguracion
         private System.Windows.Forms.TabPage tabPage5;
 
         /// <summary>
-        /// The constructor calls InitializeComponent before anything else. Every control field in
-        /// this class is a reference field and starts out null, so any code that touches a control,
-        /// or one of the grouping arrays, before this call throws NullReferenceException.
+        /// The constructor builds the controls; the grids that group them are built when the form
+        /// loads, in Form1_Load.
         /// </summary>
         public Form1()
             {
@@ -627,16 +626,11 @@ namespace paneldeconfiguracion
             {
             if (disposing)
                 {
-                // Reading the field once into a local means the null check and the Dispose call
-                // act on the same container reference.
-                System.ComponentModel.IContainer container = components;
-                // The container is null when no component was ever added to it. Calling Dispose on
-                // it directly would then throw, so this check must stay.
-                if (container != null)
+                if (components != null)
                     {
                     // The container releases the components registered in it. Components that are
                     // not controls are not disposed by the control tree under base.Dispose.
-                    container.Dispose();
+                    components.Dispose();
                     }
                 }
             // The base call comes last and always runs, whatever disposing is. It releases the
