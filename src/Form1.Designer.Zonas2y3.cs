@@ -1199,56 +1199,6 @@ namespace paneldeconfiguracion {
             this.comboBoxNumero1Zona3.Name = "comboBoxNumero1Zona3";
             this.comboBoxNumero1Zona3.Size = new System.Drawing.Size(127, 21);
             this.comboBoxNumero1Zona3.TabIndex = 12;
-            // 
-            // textBoxNumero5Zona3
-            // 
-            this.textBoxNumero5Zona3.Location = new System.Drawing.Point(138, 141);
-            this.textBoxNumero5Zona3.MaxLength = 16;
-            this.textBoxNumero5Zona3.Name = "textBoxNumero5Zona3";
-            this.textBoxNumero5Zona3.Size = new System.Drawing.Size(77, 20);
-            this.textBoxNumero5Zona3.TabIndex = 21;
-            this.textBoxNumero5Zona3.TextChanged += new System.EventHandler(eliminanoANSITextChanged);
-            this.textBoxNumero5Zona3.KeyPress += new KeyPressEventHandler(eliminanoANSI);
-            // 
-            // textBoxNumero4Zona3
-            // 
-            this.textBoxNumero4Zona3.Location = new System.Drawing.Point(138, 114);
-            this.textBoxNumero4Zona3.MaxLength = 16;
-            this.textBoxNumero4Zona3.Name = "textBoxNumero4Zona3";
-            this.textBoxNumero4Zona3.Size = new System.Drawing.Size(77, 20);
-            this.textBoxNumero4Zona3.TabIndex = 19;
-            this.textBoxNumero4Zona3.TextChanged += new System.EventHandler(eliminanoANSITextChanged);
-            this.textBoxNumero4Zona3.KeyPress += new KeyPressEventHandler(eliminanoANSI);
-            // 
-            // textBoxNumero3Zona3
-            // 
-            this.textBoxNumero3Zona3.Location = new System.Drawing.Point(138, 87);
-            this.textBoxNumero3Zona3.MaxLength = 16;
-            this.textBoxNumero3Zona3.Name = "textBoxNumero3Zona3";
-            this.textBoxNumero3Zona3.Size = new System.Drawing.Size(77, 20);
-            this.textBoxNumero3Zona3.TabIndex = 17;
-            this.textBoxNumero3Zona3.TextChanged += new System.EventHandler(eliminanoANSITextChanged);
-            this.textBoxNumero3Zona3.KeyPress += new KeyPressEventHandler(eliminanoANSI);
-            // 
-            // textBoxNumero2Zona3
-            // 
-            this.textBoxNumero2Zona3.Location = new System.Drawing.Point(138, 60);
-            this.textBoxNumero2Zona3.MaxLength = 16;
-            this.textBoxNumero2Zona3.Name = "textBoxNumero2Zona3";
-            this.textBoxNumero2Zona3.Size = new System.Drawing.Size(77, 20);
-            this.textBoxNumero2Zona3.TabIndex = 15;
-            this.textBoxNumero2Zona3.TextChanged += new System.EventHandler(eliminanoANSITextChanged);
-            this.textBoxNumero2Zona3.KeyPress += new KeyPressEventHandler(eliminanoANSI);
-            // 
-            // textBoxNumero1Zona3
-            // 
-            this.textBoxNumero1Zona3.Location = new System.Drawing.Point(138, 33);
-            this.textBoxNumero1Zona3.MaxLength = 16;
-            this.textBoxNumero1Zona3.Name = "textBoxNumero1Zona3";
-            this.textBoxNumero1Zona3.Size = new System.Drawing.Size(77, 20);
-            this.textBoxNumero1Zona3.TabIndex = 13;
-            this.textBoxNumero1Zona3.TextChanged += new System.EventHandler(eliminanoANSITextChanged);
-            this.textBoxNumero1Zona3.KeyPress += new KeyPressEventHandler(eliminanoANSI);
         }
     }
 
